@@ -22,7 +22,7 @@ public class test : MonoBehaviour
         while (true)
         {
 
-            // Spawns 6 units above, up to 2.49 sideways; x=1 gives 0.51 to 3.49.
+            // Spawns 6 units above, up to 2.49 sideways; x=1 gives -1.49 to 3.49.
             Instantiate(shooter, new Vector2(transform.position.x  + Random.Range(-2.49f, 2.49f), transform.position.y +  6),Quaternion.identity);
             yield return new WaitForSeconds(3);
         }
