@@ -8,7 +8,7 @@ public class test : MonoBehaviour
 	// Use this for initialization
 	void Start ()
     {
-        StartCoroutine(enamyshoot());
+        StartCoroutine(enemyshoot());
     }
 	
 	// Update is called once per frame
@@ -16,7 +16,7 @@ public class test : MonoBehaviour
     {
 	}
 
-    IEnumerator enamyshoot()
+    IEnumerator enemyshoot()
     {
         // Ends only when this object is destroyed or deactivated.
         while (true)
